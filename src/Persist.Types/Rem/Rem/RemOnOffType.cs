@@ -1,0 +1,7 @@
+namespace Brimetro.Persist.Types
+{
+   public enum RemOnOffType {
+      REM_OFF,
+      REM_ON
+   };
+}

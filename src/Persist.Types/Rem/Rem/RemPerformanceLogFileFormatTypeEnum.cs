@@ -1,0 +1,9 @@
+namespace Brimetro.Persist.Types
+{
+   public enum RemPerformanceLogFileFormatTypeEnum {
+      COMMA_SEPARATED,
+      TAB_SEPARATED,
+      SQL,
+      BINARY,
+   };
+}

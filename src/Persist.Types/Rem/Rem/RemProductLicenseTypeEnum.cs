@@ -1,0 +1,6 @@
+namespace Brimetro.Persist.Types
+{
+   public enum RemProductLicenseTypeEnum {
+      FLEXLM, CODEMETER
+   };
+}

@@ -1,0 +1,11 @@
+namespace Brimetro.Persist.Types
+{
+    public enum IbbFrameOrientationEnum
+    {
+        IBB_FRAMEORIENTATION_PORTRAIT,
+        IBB_FRAMEORIENTATION_LANDSCAPE,
+        IBB_FRAMEORIENTATION_UNKNOWN,
+        IBB_FRAMEORIENTATION_REVERSEPORTRAIT,
+        IBB_FRAMEORIENTATION_REVERSELANDSCAPE
+    }
+}

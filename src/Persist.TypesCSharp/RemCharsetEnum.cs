@@ -1,0 +1,9 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemCharsetEnum : int
+    {
+        CS_UNKNOWN,
+        CS_ADOBESTANDARDENCODING,
+        CS_OTHER
+    }
+}

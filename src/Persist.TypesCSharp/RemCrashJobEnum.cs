@@ -1,0 +1,8 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemCrashJobEnum
+    {
+        SAVEJOB,
+        DELETEJOB
+    }
+}

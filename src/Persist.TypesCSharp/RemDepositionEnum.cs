@@ -1,0 +1,9 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemDepositionEnum : int
+    {
+        REM_DEPOSITION_FACE_UP,
+	    REM_DEPOSITION_FACE_DOWN,
+	    REM_DEPOSITION_UNKNOWN
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemDomainAuthenticationStrategyEnum : int
+    {
+        DOMAIN_AUTHENTICATION_STRATEGY_ANONYMOUS,
+		DOMAIN_AUTHENTICATION_STRATEGY_AS_SPECIFIED_IN_CONFIG,
+		DOMAIN_AUTHENTICATION_STRATEGY_CREDENTIALS_OF_LOGGED_IN_OPERATOR
+    }
+}

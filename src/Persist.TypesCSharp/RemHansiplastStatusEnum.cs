@@ -1,0 +1,11 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemHansiplastStatusEnum : int
+    {
+        HANSIPLAST_STATUS_NONE,
+		HANSIPLAST_STATUS_UPGRADE,
+		HANSIPLAST_STATUS_DOWNGRADE,
+		HANSIPLAST_STATUS_RECOVERY,
+		HANSIPLAST_STATUS_WINDOWS_UPDATE
+}
+}

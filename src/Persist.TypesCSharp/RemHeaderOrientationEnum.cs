@@ -1,0 +1,8 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemHeaderOrientationEnum : int
+    {
+        HEADER_UP,
+        HEADER_DOWN
+    }
+}

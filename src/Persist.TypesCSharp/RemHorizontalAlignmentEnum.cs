@@ -1,0 +1,9 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemHorizontalAlignmentEnum
+    {
+        ALIGN_LEFT,
+        ALIGN_CENTER,
+        ALIGN_RIGHT
+    }
+}

@@ -1,0 +1,10 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemInputDisabledReasonEnum : int
+    {
+        INPUT_DISABLED_REASON_UNKNOWN,
+		INPUT_DISABLED_REASON_NOT_SUPPORTED,
+		INPUT_DISABLED_REASON_NOT_DEFINED,
+		INPUT_DISABLED_REASON_SLIDER_MISMATCH
+}
+}

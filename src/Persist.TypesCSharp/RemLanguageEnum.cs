@@ -1,0 +1,25 @@
+namespace Brimetro.Persist.Types
+{
+    public enum RemLanguageEnum : int
+    {
+        LANGUAGE_CS,
+		LANGUAGE_DA,
+		LANGUAGE_DE,
+		LANGUAGE_EN_GB,
+		LANGUAGE_EN_US,
+		LANGUAGE_ES,
+		LANGUAGE_FR,
+		LANGUAGE_IT,
+		LANGUAGE_HU,
+		LANGUAGE_NL,
+		LANGUAGE_NO,
+		LANGUAGE_PL,
+		LANGUAGE_PT,
+		LANGUAGE_RU,
+		LANGUAGE_FI,
+		LANGUAGE_SV,
+		LANGUAGE_ZH_CN,
+		LANGUAGE_JA,
+		LANGUAGE_KO
+}
+}

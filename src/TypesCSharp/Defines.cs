@@ -1,0 +1,10 @@
+/// <summary>
+/// Defines collection
+/// </summary>
+struct Defines
+{
+	/// <summary>
+	/// Module name
+	/// </summary>
+	public const string ModuleName = "PERSIST";
+}
