@@ -62,10 +62,10 @@ namespace Brimetro.Persist.Types.Tests
             Func<string> unnamed = () => fromClient ? adaptor.FromClient(value) : adaptor.ToClient(value);
 
             string shown = value ?? "NULL";
-            AdaptorConversionException e = Assert.Throws<AdaptorConversionException>(() => named());
+            AdaptorConversionException e = Assert.Throws<AdaptorConversionException>(named);
             Assert.Contains(attribute.ToString(), e.Message);
             Assert.Contains(shown, e.Message);
-            e = Assert.Throws<AdaptorConversionException>(() => unnamed());
+            e = Assert.Throws<AdaptorConversionException>(unnamed);
             Assert.DoesNotContain(attribute.ToString(), e.Message);
             Assert.Contains(shown, e.Message);
         }
