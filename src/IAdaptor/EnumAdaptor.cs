@@ -46,9 +46,9 @@ namespace Brimetro.Persist.Types
 
         public bool TryGetValue(string enumString, out TEnum val)
         {
-            Tuple<TEnum, string> result;
+            Tuple<TEnum, string> result = null;
             bool bRet;
-            val = ((bRet = mEnumLabelValueAsKey.TryGetValue(enumString, out result)) ? result.Item1 : mDefault);
+            val = ((bRet = enumString != null && mEnumLabelValueAsKey.TryGetValue(enumString, out result)) ? result.Item1 : mDefault);
             return bRet;
         }
 
@@ -63,7 +63,7 @@ namespace Brimetro.Persist.Types
         public TEnum GetEnumValue(string val)
         {
             Tuple<TEnum, string> result;
-            if (!mEnumLabelValueAsKey.TryGetValue(val, out result))
+            if (val == null || !mEnumLabelValueAsKey.TryGetValue(val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, val);
             return result.Item1;
         }
@@ -76,7 +76,7 @@ namespace Brimetro.Persist.Types
         public string FromClient(string val)
         {
             Tuple<TEnum, string> result;
-            if (!mEnumIntValueAsKey.TryGetValue(val, out result))
+            if (val == null || !mEnumIntValueAsKey.TryGetValue(val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, val);
             return result.Item2;
         }
@@ -84,7 +84,7 @@ namespace Brimetro.Persist.Types
         public string FromClient(Attributes attribute, string val)
         {
             Tuple<TEnum, string> result;
-            if (!mEnumIntValueAsKey.TryGetValue(val, out result))
+            if (val == null || !mEnumIntValueAsKey.TryGetValue(val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, attribute.ToString(), val);
             return result.Item2;
         }
@@ -92,7 +92,7 @@ namespace Brimetro.Persist.Types
         public string ToClient(string val)
         {
             Tuple<TEnum, string> result;
-            if (!mEnumLabelValueAsKey.TryGetValue(val, out result))
+            if (val == null || !mEnumLabelValueAsKey.TryGetValue(val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, val);
             return result.Item2;
         }
@@ -100,7 +100,7 @@ namespace Brimetro.Persist.Types
         public string ToClient(Attributes attribute, string val)
         {
             Tuple<TEnum, string> result;
-            if (!mEnumLabelValueAsKey.TryGetValue(val, out result))
+            if (val == null || !mEnumLabelValueAsKey.TryGetValue(val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, attribute.ToString(), val);
             return result.Item2;
         }

@@ -59,6 +59,7 @@ namespace Brimetro.Persist.Types.Tests
             Assert.Equal(RemPrivilegeIdEnum.PRIVILEGE_ID_SERVICE, value);
             Assert.False(PrivilegeAdaptor.TryGetValue("PRIVILEGE_ID_UNKNOWN", out value));
             Assert.Equal(RemPrivilegeIdEnum.PRIVILEGE_ID_ACCESS_OWN_JOBS, value);
+            Assert.False(PrivilegeAdaptor.TryGetValue(null, out value));
 
             Assert.Equal("PRIVILEGE_ID_MANUFACTURING", PrivilegeAdaptor.GetLabelValue(RemPrivilegeIdEnum.PRIVILEGE_ID_MANUFACTURING));
             Assert.Equal(RemPrivilegeIdEnum.PRIVILEGE_ID_EXPORT_MEDIAPACK, PrivilegeAdaptor.GetEnumValue("PRIVILEGE_ID_EXPORT_MEDIAPACK"));
@@ -72,6 +73,7 @@ namespace Brimetro.Persist.Types.Tests
             AdaptorConversionException e = Assert.Throws<AdaptorConversionException>(() => PrivilegeAdaptor.GetEnumValue("PRIVILEGE_ID_UNKNOWN"));
             Assert.Contains("EnumAdaptor<RemPrivilegeIdEnum>", e.Message);
             Assert.Throws<AdaptorConversionException>(() => PrivilegeAdaptor.GetLabelValue((RemPrivilegeIdEnum)11));
+            Assert.Throws<AdaptorConversionException>(() => PrivilegeAdaptor.GetEnumValue(null));
         }
     }
 }

@@ -49,6 +49,8 @@ namespace Brimetro.Persist.Types.Tests
         [Theory]
         [InlineData(Attributes.ATTR_PRIVILEGE_ID, "11", true)]
         [InlineData(Attributes.ATTR_PRIVILEGE_ID, "12", false)]
+        [InlineData(Attributes.ATTR_PRIVILEGE_ID, null, true)]
+        [InlineData(Attributes.ATTR_PRIVILEGE_ID, null, false)]
         [InlineData(Attributes.ATTR_DEFAULT_INTERPRETER, "five", true)]
         [InlineData(Attributes.ATTR_DEFAULT_INTERPRETER, "five", false)]
         [InlineData(Attributes.ATTR_NUMBEROF_COPIES, "-3", true)]
