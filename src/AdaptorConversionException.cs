@@ -7,22 +7,22 @@ namespace Brimetro.Persist.Types
         public AdaptorConversionException(string type, string value)
             : base(string.Format("Type: {0}, Invalid value :{1} detected", type, string.IsNullOrEmpty(value) ? "NULL" : value))
         {
-            GenerateMessage(type);
+            SetSource(type);
         }
 
         public AdaptorConversionException(string type, string id, string value)
             : base(string.Format("Type: {0}, Invalid value :{1} detected for identifier: {2}", type, string.IsNullOrEmpty(value) ? "NULL" : value, id))
         {
-            GenerateMessage(type);
+            SetSource(type);
         }
 
         public AdaptorConversionException(bool isMessage, string type, string message)
             : base(message)
         {
-            GenerateMessage(type);
+            SetSource(type);
         }
 
-        void GenerateMessage(string type)
+        void SetSource(string type)
         {
             Source = type;
         }
