@@ -19,12 +19,12 @@ namespace Brimetro.Persist.Types
             Enum.GetValues(typeof(TEnum)).Cast<TEnum>().ToDictionary(t => t, t => t.ToString());
 
         private static readonly TEnum mDefault = mEnumValueAsKey.Count > 0 ? mEnumValueAsKey.First().Key : default(TEnum);
-        private static readonly string EnumIdentifier = "EnumAdaptor<" + mDefault.GetType().Name + ">";
+        private static readonly string EnumIdentifier = "EnumAdaptor<" + typeof(TEnum).Name + ">";
 
         public EnumAdaptor()
         {
-            if (!mDefault.GetType().IsEnum)
-                throw new AdaptorConversionException(true, EnumIdentifier, "invalid type entered: " + mDefault.GetType().FullName);
+            if (!typeof(TEnum).IsEnum)
+                throw new AdaptorConversionException(true, EnumIdentifier, "invalid type entered: " + typeof(TEnum).FullName);
         }
 
         public virtual string GetDefault(string hint = "")
