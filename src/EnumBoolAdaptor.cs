@@ -1,5 +1,3 @@
-using System;
-
 namespace Brimetro.Persist.Types
 {
     public class EnumBoolAdaptor<TEnum> : EnumAdaptor<TEnum>

@@ -1,5 +1,3 @@
-using System;
-
 namespace Brimetro.Persist.Types
 {
     public enum RemBillingcountertypeEnum: int

@@ -1,5 +1,3 @@
-using System.Diagnostics.CodeAnalysis;
-
 namespace Brimetro.Persist.Types
 {
     public enum SiWorkflowEnum
