@@ -44,11 +44,17 @@ namespace Brimetro.Persist.Types
             return int.Parse(strInteger);
         }
 
+        private static bool TryGetEntry(IDictionary<string, Tuple<TEnum, string>> table, string key, out Tuple<TEnum, string> result)
+        {
+            result = null;
+            return key != null && table.TryGetValue(key, out result);
+        }
+
         public bool TryGetValue(string enumString, out TEnum val)
         {
-            Tuple<TEnum, string> result = null;
+            Tuple<TEnum, string> result;
             bool bRet;
-            val = ((bRet = enumString != null && mEnumLabelValueAsKey.TryGetValue(enumString, out result)) ? result.Item1 : mDefault);
+            val = ((bRet = TryGetEntry(mEnumLabelValueAsKey, enumString, out result)) ? result.Item1 : mDefault);
             return bRet;
         }
 
@@ -63,7 +69,7 @@ namespace Brimetro.Persist.Types
         public TEnum GetEnumValue(string val)
         {
             Tuple<TEnum, string> result;
-            if (val == null || !mEnumLabelValueAsKey.TryGetValue(val, out result))
+            if (!TryGetEntry(mEnumLabelValueAsKey, val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, val);
             return result.Item1;
         }
@@ -76,7 +82,7 @@ namespace Brimetro.Persist.Types
         public string FromClient(string val)
         {
             Tuple<TEnum, string> result;
-            if (val == null || !mEnumIntValueAsKey.TryGetValue(val, out result))
+            if (!TryGetEntry(mEnumIntValueAsKey, val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, val);
             return result.Item2;
         }
@@ -84,7 +90,7 @@ namespace Brimetro.Persist.Types
         public string FromClient(Attributes attribute, string val)
         {
             Tuple<TEnum, string> result;
-            if (val == null || !mEnumIntValueAsKey.TryGetValue(val, out result))
+            if (!TryGetEntry(mEnumIntValueAsKey, val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, attribute.ToString(), val);
             return result.Item2;
         }
@@ -92,7 +98,7 @@ namespace Brimetro.Persist.Types
         public string ToClient(string val)
         {
             Tuple<TEnum, string> result;
-            if (val == null || !mEnumLabelValueAsKey.TryGetValue(val, out result))
+            if (!TryGetEntry(mEnumLabelValueAsKey, val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, val);
             return result.Item2;
         }
@@ -100,7 +106,7 @@ namespace Brimetro.Persist.Types
         public string ToClient(Attributes attribute, string val)
         {
             Tuple<TEnum, string> result;
-            if (val == null || !mEnumLabelValueAsKey.TryGetValue(val, out result))
+            if (!TryGetEntry(mEnumLabelValueAsKey, val, out result))
                 throw new AdaptorConversionException(EnumIdentifier, attribute.ToString(), val);
             return result.Item2;
         }
