@@ -53,8 +53,8 @@ namespace Brimetro.Persist.Types
         public bool TryGetValue(string enumString, out TEnum val)
         {
             Tuple<TEnum, string> result;
-            bool bRet;
-            val = ((bRet = TryGetEntry(mEnumLabelValueAsKey, enumString, out result)) ? result.Item1 : mDefault);
+            bool bRet = TryGetEntry(mEnumLabelValueAsKey, enumString, out result);
+            val = bRet ? result.Item1 : mDefault;
             return bRet;
         }
 
