@@ -14,7 +14,7 @@ namespace Brimetro.Persist.Types
 
         public int ToInteger(string strInteger)
         {
-            return (int)uint.Parse(strInteger);
+            return checked((int)uint.Parse(strInteger));
         }
 
         public string FromClient(string val)

@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace Brimetro.Persist.Types.Tests
@@ -41,6 +42,12 @@ namespace Brimetro.Persist.Types.Tests
             IAdaptor adaptor = mAdaptor[attribute];
             Assert.True(adaptor.IsIntegerKind);
             Assert.Equal(expected, adaptor.ToInteger(value));
+        }
+
+        [Fact]
+        public void UInt32AdaptorRefusesIntegerAboveInt32Range()
+        {
+            Assert.Throws<OverflowException>(() => mAdaptor[Attributes.ATTR_NUMBEROF_COPIES].ToInteger("3000000000"));
         }
 
         [Fact]
