@@ -12,7 +12,12 @@ namespace Brimetro.Persist.Types.Example
                 return 2;
             }
 
-            Attributes attribute = (Attributes)Enum.Parse(typeof(Attributes), args[0]);
+            Attributes attribute;
+            if (!Enum.TryParse(args[0], out attribute))
+            {
+                Console.Error.WriteLine(string.Format("Unknown attribute: {0}", args[0]));
+                return 2;
+            }
             ClientPersistAdaptor adaptor = new ClientPersistAdaptor();
             try
             {
